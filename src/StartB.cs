@@ -179,11 +179,12 @@ public class StartB : MonoBehaviour
         this.GetComponent<AudioSource>().PlayOneShot(se);
     }
     /// <summary>
-    /// Skip hides the objects but does not cancel the Invoke calls, so later steps still run and
-    /// switch their pictures back on.
+    /// Skip hides the objects and cancels the pending Invoke calls, so no later step of the
+    /// opening runs.
     /// </summary>
     public void PushButtonSkipB()
     {
+        CancelInvoke();
         SGam.SetActive(false);
         Black.SetActive(false);
         EscapeR.SetActive(false);

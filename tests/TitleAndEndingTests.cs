@@ -29,6 +29,16 @@ public class TitleAndEndingTests
     }
 
     [Fact]
+    public void SkipStopsTheOpening()
+    {
+        var run = new Run();
+        run.Do("StartB.PushButtonStatoB", "wait 3");
+        Assert.Contains("Opning off", run.Do("StartB.PushButtonSkipB"));
+        Assert.Empty(run.Do("wait 40"));
+        Assert.False(run.On("SGam"));
+    }
+
+    [Fact]
     public void EndingPlaysInTheEndTrainSceneAndLeadsBackToTrain()
     {
         var run = new Run();
