@@ -73,14 +73,14 @@ public class InventoryTests
         Assert.Empty(run.Do("Item.PushButtonKeyS"));
         lines = run.Do("wait 5");
         Assert.Contains("[9.5s] KeyI on", lines);
-        run.Do("Item.PushButtonKeyS", "Item.PushButtonKeySet");
-        Assert.Contains("[13.0s] KeyOpen on", run.Do("wait 4"));
+        Assert.Contains("Kakusi on", run.Do("Item.PushButtonKeyS", "Item.PushButtonKeySet"));
+        Assert.Equal(new[] { "[13.0s] Kakusi off", "[13.0s] KeyOpen on", "[13.0s] sound se7" }, run.Do("wait 4").TakeLast(3));
 
         run.Do("Item.PushButtonDenti", "Item.PushButtonDTwo");
         Assert.Empty(run.Do("Item.PushButtonDentiOn"));
         Assert.Contains("DenKanI on", run.Do("Item.PushButtonGouseiDTwo", "Item.PushButtonDTwoOn"));
-        run.Do("Item.PushButtonDenKanS", "Item.PushButtonDenKanSet");
-        Assert.Contains("[17.0s] DenMo on", run.Do("wait 4"));
+        Assert.Contains("Kakusi on", run.Do("Item.PushButtonDenKanS", "Item.PushButtonDenKanSet"));
+        Assert.Equal(new[] { "[15.5s] DenEmp on", "[17.0s] Kakusi off", "[17.0s] DenMo on" }, run.Do("wait 4"));
     }
 
     [Fact]
