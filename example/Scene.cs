@@ -67,8 +67,6 @@ public class Scene
         }
     }
 
-    public T Get<T>() where T : Component => components.OfType<T>().First();
-
     GameObject Object(string name)
     {
         if (!objects.TryGetValue(name, out var found))

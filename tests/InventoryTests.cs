@@ -24,8 +24,8 @@ public class InventoryTests
         run.Do("Item.PushButtonMakiS");
         Assert.Equal(new[] { "MakiHint off", "MakiE off", "MakiSet on", "MakiI off", "MakiS off", "MakiDisT off", "MakiDis off", "sound se2" },
             run.Do("Item.PushButtonMakiSet"));
-        Assert.True(run.player.scene.Get<Item>().doesHaveMakiOn);
-        Assert.False(run.player.scene.Get<Item>().doesHaveMaki);
+        Assert.True(run.Get<Item>().doesHaveMakiOn);
+        Assert.False(run.Get<Item>().doesHaveMaki);
     }
 
     [Theory]
@@ -109,7 +109,7 @@ public class InventoryTests
 
             var second = new Run();
             Assert.Empty(second.Do("LoadGame.Load"));
-            var item = second.player.scene.Get<Item>();
+            var item = second.Get<Item>();
             Assert.True(item.doesHaveMakiOn && item.doesHaveMatch && !item.doesHaveMaki);
             Assert.Equal(new[] { "MakiSet on", "MakiI off", "MakiL on", "KawaHint off", "MakiHint off", "MatchI on", "MatchL on", "SockHint off" },
                 second.Do("Item.PushButtonMakiOnSave", "Item.PushButtonMatchSave", "Item.PushButtonCupSave"));

@@ -46,10 +46,10 @@ public class MenuAndAdTests
         var run = new Run();
         Engine.Reset();
         var scene = Scene.Build("Train");
-        scene.Get<AdmobReward>().OnShowAd();
+        scene.components.OfType<AdmobReward>().First().OnShowAd();
         Assert.Empty(run.Do());
         scene.Start();
-        scene.Get<AdmobReward>().OnShowAd();
+        scene.components.OfType<AdmobReward>().First().OnShowAd();
         Assert.Equal("video ad", run.Do().Last());
     }
 
@@ -64,7 +64,7 @@ public class MenuAndAdTests
     {
         var run = new Run();
         var image = run.player.scene.objects["Fade"].GetComponent<Image>();
-        var speed = run.player.scene.Get<Fade>().speed;
+        var speed = run.Get<Fade>().speed;
         run.Do("wait 0.1");
         var alpha = image.color.a;
         run.Do("wait 0.034");

@@ -37,6 +37,8 @@ public class Run
 
     public bool On(string name) => player.scene.objects[name].activeSelf;
 
+    public T Get<T>() => player.scene.components.OfType<T>().First();
+
     /// <summary>The command repeated, as presses of one button.</summary>
     public static string[] Times(int count, string command) => Enumerable.Repeat(command, count).ToArray();
 }
