@@ -55,9 +55,13 @@ namespace UnityEngine
                 time = (double)frame / FramesPerSecond;
                 update();
                 // A due time within a hair of this frame (a float delay such as 2.2f) counts as due.
-                while (pending.Count > 0 && pending.Min(p => p.due) <= time + 1e-4)
+                while (pending.Count > 0)
                 {
                     var next = pending.OrderBy(p => p.due).ThenBy(p => p.order).First();
+                    if (next.due > time + 1e-4)
+                    {
+                        break;
+                    }
                     pending.Remove(next);
                     Call(next.owner, next.method);
                 }
