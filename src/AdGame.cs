@@ -21,9 +21,6 @@ public class AdGame : MonoBehaviour
     {
         string adUnitIdI = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
 
-        // Initialize an InterstitialAd.
-        this.interstitial = new InterstitialAd(adUnitIdI);
-
         if (this.interstitial != null)
         {
             this.interstitial.Destroy();

@@ -19,9 +19,6 @@ public class HomeButton : MonoBehaviour {
     private void RequestInterstitial() { 
         string unitID = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX"; 
  
-        // create new interstitial ad instance 
-        interstitial = new InterstitialAd(unitID); 
- 
         // Any earlier instance is destroyed before a new one takes the field, so only the newest
         // ad keeps the load handler.
         if(interstitial!=null) { 

@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Reflection;
+using GoogleMobileAds.Api;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -38,6 +40,21 @@ public class MenuAndAdTests
         Assert.DoesNotContain("interstitial ad", run.Do("pause", "resume"));
         Assert.Equal(new[] { "interstitial ad" }, run.Do("HomeButton.ShowInterstitial"));
         Assert.Equal(new[] { "<color=red>バックグラウンド行った</color>", "interstitial ad", "<color=red>復帰した</color>" }, run.Do("pause", "resume"));
+    }
+
+    [Fact]
+    public void ASecondInterstitialRequestDestroysTheAdBefore()
+    {
+        var run = new Run();
+        foreach (var component in new MonoBehaviour[] { run.Get<AdGame>(), run.Get<HomeButton>() })
+        {
+            var field = component.GetType().GetField("interstitial", BindingFlags.NonPublic | BindingFlags.Instance);
+            run.Do(component.GetType().Name + ".ShowInterstitial");
+            var first = (InterstitialAd)field.GetValue(component);
+            Assert.Equal(new[] { "interstitial ad" }, run.Do(component.GetType().Name + ".ShowInterstitial"));
+            Assert.False(first.IsLoaded());
+            Assert.True(((InterstitialAd)field.GetValue(component)).IsLoaded());
+        }
     }
 
     [Fact]
