@@ -82,7 +82,7 @@ public class move : MonoBehaviour
     {
         // Set here, so until Start has run, wallNo is 0 and a DisplayWall call leaves the panel
         // where it is.
-        wallNo = 1;
+        wallNo = WallFront;
     }
 
 	//エキから駅内側へ
