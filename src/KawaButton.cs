@@ -33,14 +33,14 @@ public class KawaButton : MonoBehaviour
     {
         //ランプを灰色にする処理
         //値がない状態から、0を初期値で設定。
-        buttonColor[0] = 0;
+        buttonColor[0] = Color_M;
         // Only the stored indices are reset here; each lamp keeps the sprite it has in the scene
         // until its first press.
-        buttonColor[1] = 0;
-        buttonColor[2] = 0;
-        buttonColor[3] = 0;
-        buttonColor[4] = 0;
-        buttonColor[5] = 0;
+        buttonColor[1] = Color_M;
+        buttonColor[2] = Color_M;
+        buttonColor[3] = Color_M;
+        buttonColor[4] = Color_M;
+        buttonColor[5] = Color_M;
     }
 
     //ボタン全体の働きを記述。
@@ -96,10 +96,10 @@ public class KawaButton : MonoBehaviour
         buttonColor[buttonNo]++;
 
         //２、値を判定して、ループ
-        if (buttonColor[buttonNo] > 2)
+        if (buttonColor[buttonNo] > Color_San)
         {
             //値をもとに戻す
-            buttonColor[buttonNo] = 0;
+            buttonColor[buttonNo] = Color_M;
         }
         //３、ライトの色を画像ボタンの色に対応して変えていく
         //ボタンランプが0でれば、buttonColorが0GRAY、bottonColorが1のときはbuttonPicture[1]・・・上で定義したように対応。
@@ -107,7 +107,7 @@ public class KawaButton : MonoBehaviour
         
         // Runs after every press and needs the pattern 0,2,0,1,0,2. Any press moves a lamp off the
         // pattern, so success fires again each time it is re-entered.
-        if(buttonColor[0] == 0 && buttonColor[1] == 2 && buttonColor[2] == 0 && buttonColor[3] == 1 && buttonColor[4] == 0 && buttonColor[5] == 2)
+        if(buttonColor[0] == Color_M && buttonColor[1] == Color_San && buttonColor[2] == Color_M && buttonColor[3] == Color_S && buttonColor[4] == Color_M && buttonColor[5] == Color_San)
         {
             KawaHint.SetActive(false);
             KawaE.SetActive(false);
