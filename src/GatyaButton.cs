@@ -84,7 +84,7 @@ public class GatyaButton : MonoBehaviour {
 
 		// Toggles between the two states: Color_O (1) goes to 2, then wraps back to Color_C (0).
 		buttonColor[buttonNo]++;
-		if (buttonColor[buttonNo]>1) {
+		if (buttonColor[buttonNo]>Color_O) {
 			buttonColor[buttonNo] =Color_C;
 		}
 
