@@ -386,12 +386,10 @@ public class Item : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// The local wallNo shadows the field but holds the same value. With no case matched,
-	/// panelWalls is left where it is. Each DisplayWall variant differs only in the target
-	/// localPosition.
+	/// With no case matched, panelWalls is left where it is. Each DisplayWall variant differs only
+	/// in the target localPosition.
 	/// </summary>
 	void DisplayWall() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-3000, -13500, 0);
@@ -477,7 +475,6 @@ public class Item : MonoBehaviour {
 		}
 	}
 	void DisplayWall2() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-3000, -10500, 0);
@@ -923,7 +920,6 @@ public class Item : MonoBehaviour {
 		}
 	}
 	void DisplayWall1() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-1000, -1500, 0);
@@ -1108,7 +1104,6 @@ public class Item : MonoBehaviour {
 		PipeDisF.SetActive(false);
 	}
 	void DisplayWall3() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-3000, -15000, 0);
@@ -1141,7 +1136,6 @@ public class Item : MonoBehaviour {
 		}
 	}
 	void DisplayWall4() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-1000, -13500, 0);
@@ -1188,7 +1182,6 @@ public class Item : MonoBehaviour {
 	}
 	//MHukItem
 	void DisplayWall5() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-1000, 9000, 0);
@@ -1276,7 +1269,6 @@ public class Item : MonoBehaviour {
 	}
 
 	void DisplayWall6() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-1000, 12000, 0);
@@ -1428,7 +1420,6 @@ public class Item : MonoBehaviour {
 		CTiDisF.SetActive(false);
 	}
 	void DisplayWall7() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-2000, -12000, 0);
@@ -1522,7 +1513,6 @@ public class Item : MonoBehaviour {
 		DentiDisF.SetActive(false);
 	}
 	void DisplayWall8() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-1000, -6000, 0);
@@ -1682,7 +1672,6 @@ public class Item : MonoBehaviour {
 		DenMo.SetActive(true);
 	}
 	void DisplayWall9() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (0, -6000, 0);
@@ -1791,7 +1780,6 @@ public class Item : MonoBehaviour {
 		CasetDisF.SetActive(false);
 	}
 	void DisplayWall10() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (-1000, 3000, 0);
@@ -1828,7 +1816,6 @@ public class Item : MonoBehaviour {
 		TVOn.SetActive(true);
 	}
 	void DisplayWall11() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			panelWalls.transform.localPosition = new Vector3 (0, -12000, 0);
@@ -1884,7 +1871,6 @@ public class Item : MonoBehaviour {
 		}
 	}
 	void DisplayWall12() {
-		int wallNo = this.wallNo;
 		switch (wallNo){
 		case WallFront:
 			// The existing comment notes that the location changes here.
