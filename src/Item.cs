@@ -1873,7 +1873,6 @@ public class Item : MonoBehaviour {
 	void DisplayWall12() {
 		switch (wallNo){
 		case WallFront:
-			// The existing comment notes that the location changes here.
 			panelWalls.transform.localPosition = new Vector3 (0, -1500, 0); /*場所が変わる*/
 			break;
 		}
